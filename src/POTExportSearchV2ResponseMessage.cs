@@ -1,0 +1,12 @@
+using AlneDex.POT.Services.Contracts.Pot.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+ 
+namespace AlneDex.POT.Services.Contracts.Pot {
+    /// <summary>
+    /// Editable subclass of the generated response.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class POTExportSearchV2ResponseMessage : AlneDex.POT.Services.Contracts.Pot.Generated.POTExportSearchV2ResponseMessageGenerated {
+    }
+}

@@ -1,0 +1,28 @@
+using AlneDex.POT.Services.Contracts.Pot.Generated;
+using System.ServiceModel;
+using Fenlalio.CommonLibrary.SOA;
+ 
+namespace AlneDex.POT.Services.Contracts.Pot {
+    /// <summary>
+    /// Editable subclass of the generated request; constructors mirror the base so both creation
+    /// paths stay open.
+    /// </summary>
+    [System.ServiceModel.MessageContractAttribute()]
+    public class PersistBTLogListRequestMessage : AlneDex.POT.Services.Contracts.Pot.Generated.PersistBTLogListRequestMessageGenerated {
+        
+        /// <summary>
+        /// Protected so only the serializer and subclasses can create an instance without caller
+        /// info.
+        /// </summary>
+        protected PersistBTLogListRequestMessage() {
+        }
+        
+        public PersistBTLogListRequestMessage(Fenlalio.CommonLibrary.SOA.IRequestCaller reqCaller) : 
+                base(reqCaller) {
+        }
+        
+        public PersistBTLogListRequestMessage(Fenlalio.CommonLibrary.SOA.RequestMessageInfo reqInfo) : 
+                base(reqInfo) {
+        }
+    }
+}
