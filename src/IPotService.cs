@@ -1,6 +1,6 @@
 namespace AlneDex.POT.Services.Contracts.Pot
 {
-    using Vortal.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA;
     using System.ServiceModel;
 
 

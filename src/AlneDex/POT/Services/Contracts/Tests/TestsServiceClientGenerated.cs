@@ -1,6 +1,6 @@
 namespace AlneDex.POT.Services.Contracts.Tests
 {
-    using Vortal.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA;
     using System;
     using System.ServiceModel;
 
